@@ -98,10 +98,7 @@ namespace RovásKonverter
                             sTextBox.AppendText(Str + " - ");
                         }
                     }
-                    // Stored count is one less than the rows filled, so with 10 entries read
-                    // Rov_Belt_Max is 9 and the lookup loop below (i < Max) never tries the last
-                    // entry read.
-                    Rov_Belt_Max = Rov_i = (Rov_i - 1);
+                    Rov_Belt_Max = Rov_i;
                     sTextBox.AppendText("\n");
                     sTextBox.AppendText("Kódkiosztás beolvasása Befejezve! ( " + CodeFileName1 + " )\n");
                 }
@@ -133,9 +130,7 @@ namespace RovásKonverter
                         }
 
                     }
-                    // Same minus-one as the base table, but the replacement loop below runs j <=
-                    // Max, so every row read here is applied.
-                    Rov_Csere_Max = Rov_i = (Rov_i - 1);
+                    Rov_Csere_Max = Rov_i;
                     sTextBox.AppendText("\n");
                     sTextBox.AppendText("Karaktercseréket tartalmazó file beolvasása Befejezve! ( " + CodeFileName2 + " )\n");
                     sTextBox.AppendText("\n");
@@ -169,8 +164,7 @@ namespace RovásKonverter
                         }
 
                     }
-                    // Minus one, matched by the j <= Max loop that applies this table.
-                    Rov_Csere_s_Max = Rov_i = (Rov_i - 1);
+                    Rov_Csere_s_Max = Rov_i;
                     sTextBox.AppendText("\n");
                     sTextBox.AppendText("Egyéb karaktercseréket tartalmazó file beolvasása Befejezve"
                                        + "! ( " + CodeFileName3 + " )\n");
@@ -249,7 +243,7 @@ namespace RovásKonverter
 
                          // These optional replacements run before the rovkod_ch.ini ones, so a
                          // rule here can create or destroy text that a later rule is looking for.
-                         for (Rov_j = 0; Rov_j <= Rov_Csere_s_Max; Rov_j++ ) {
+                         for (Rov_j = 0; Rov_j < Rov_Csere_s_Max; Rov_j++ ) {
                             if (Rov_Betu_Csere_s[Rov_j, 1] != null) {
                              // "||sp" in either column stands for a space; the table is rewritten
                              // in place on each line, which is harmless after the first pass.
@@ -260,7 +254,7 @@ namespace RovásKonverter
                          }
                         }
 
-                        for (Rov_j = 0; Rov_j <= Rov_Csere_Max; Rov_j++ ) {
+                        for (Rov_j = 0; Rov_j < Rov_Csere_Max; Rov_j++ ) {
                             if (Rov_Betu_Csere[Rov_j, 1] != null) {
                              // Replacements are applied in file order, each on the result of the
                              // previous one, so rule order matters when one rule's output contains
@@ -293,9 +287,8 @@ namespace RovásKonverter
                         
                         Rov_Track = Rov_Track + Str.Length;
                         // Progress compares characters after replacement with the file's byte
-                        // size, so it is only approximate and can pass 100, which ProgressBar
-                        // rejects.
-                        progress.Value = (int)((Rov_Track / Rov_File_Merete) * 100);
+                        // size, so it is only approximate and is held at 100.
+                        progress.Value = Math.Min(100, (int)((Rov_Track / Rov_File_Merete) * 100));
 
 
                         while (Rov_j < Str.Length){
@@ -321,9 +314,8 @@ namespace RovásKonverter
                             } 
 
                              lfind = false ;
-                             // Max - 1 is used as the "not found" marker, so a hit on the entry at
-                             // index Max - 1 looks like a miss.
-                             Rov_Talalat = Rov_Belt_Max - 1;
+                             // -1 is the "not found" marker, which no row index can equal.
+                             Rov_Talalat = -1;
                              while (Rov_O_j >= 0){
                                 for (Rov_i = 0; Rov_i < Rov_Belt_Max; Rov_i++){
                                     if (Rov_Betu[Rov_i, 0] == Str1){
@@ -335,7 +327,7 @@ namespace RovásKonverter
                                     Rov_i = Rov_Belt_Max;
                                     }
                                 }
-                                if (Rov_Talalat == Rov_Belt_Max - 1) {
+                                if (Rov_Talalat == -1) {
                                     if (Str1.Length == 1){
                                       Rov_O_j--;
                                     } else {

@@ -148,5 +148,28 @@ namespace RovásKonverter.Tests
             Assert.Equal(new[] { "T", "T" }, Convert(source, ".lstJ"));
             Assert.Contains("A célfile már létezik!", Log);
         }
+
+        [Fact]
+        public void LastRowsOfBaseTableConvert()
+        {
+            Assert.Equal(new[] { "G qZ" }, Convert(Source("zsö gy"), ".lstJ"));
+        }
+
+        [Fact]
+        public void LoggedCountsAreRowsRead()
+        {
+            Convert(Source("a"), ".lstJ");
+            foreach (var table in new[] { "rovkod.ini", "rovkod_ch.ini", "rovkod_e.ini" })
+            {
+                var rows = File.ReadAllLines(table).Count(l => l.Contains("##") && !l.StartsWith("//*"));
+                Assert.Contains("(" + table.Replace("rovkod.", "rovkod/_s.") + "): " + rows + "db", Log);
+            }
+        }
+
+        [Fact]
+        public void TextGrowingUnderReplacementsConvertsToEnd()
+        {
+            Assert.Equal(new[] { "SkGam", "SkSkSk" }, Convert(Source("magyx", "xxx"), ".lstJ"));
+        }
     }
 }
