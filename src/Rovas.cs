@@ -229,9 +229,8 @@ namespace RovásKonverter
             Encoding enc = Encoding.GetEncoding(1250);
             // The source is decoded as code page 1250 whatever its real encoding, which is why the
             // form asks for ANSI text.
-            StreamReader sr1 = new StreamReader(sSourceFile.Text , enc , false ) ;
-
-             try{
+            using (StreamReader sr1 = new StreamReader(sSourceFile.Text , enc , false ))
+            {
                    
                     Rov_Track = 0;
                     while ((xh = sr1.ReadLine()) != null){
@@ -409,10 +408,6 @@ namespace RovásKonverter
                 }
 
                 }
-            }
-            finally
-            {
-                if (sr1 != null) sr1.Dispose();
             }
 
             progress.Value = 100 ;
