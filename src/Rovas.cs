@@ -184,9 +184,6 @@ namespace RovásKonverter
                return ;
             }
 
-            Encoding enc852 = Encoding.GetEncoding(852);
-
-
             sTextBox.AppendText("\nForrás file: ");
             sTextBox.AppendText(sSourceFile.Text + "\n");
 
